@@ -1,0 +1,2 @@
+#:project src
+Console.WriteLine(new LicenseKeyLibraryy.LicenseKeyGenerator().GenerateLicenseKey(args[0], DateTime.Parse(args[1])));
