@@ -20,9 +20,7 @@ namespace LicenseKeyLibraryy
             var daysValid = (expiration - DateTime.Now).Days + 1;
             var serialKey = new SKGL.SerialKeyConfiguration();
             var licenseGenerator = new SKGL.Generate(serialKey) { secretPhase = productNumber };
-            var generatedKey = licenseGenerator.doKey(daysValid, DateTime.Now, 0);
-
-            return generatedKey;
+            return licenseGenerator.doKey(daysValid, DateTime.Now, 0);
         }
     }
 }
